@@ -1,0 +1,29 @@
+namespace VeldaBex.PortalService.Domain.Models
+{
+    using System.Collections.Generic;
+
+    public class CategoryHospital
+    {
+        public int Id { get; set; }
+
+        public string Code { get; set; }
+
+        public string? Description { get; set; }
+
+        public string? El { get; set; }
+
+        public string? En { get; set; }
+
+        public string? Ro { get; set; }
+
+        public string? De { get; set; }
+
+        public string? Bg { get; set; }
+
+        public int? CatIdRfx { get; set; }
+
+        public string? Cpvcode { get; set; }
+
+        public virtual ICollection<OrgCategoryHospital> OrgHospitalCategories { get; set; }
+    }
+}
